@@ -87,6 +87,13 @@ namespace SocialAnalyticsWinFormsSample
             //First clear the Grid
             dgvContentItems.DataSource = null;
             dgvContentItems.Rows.Clear();
+            // A CSV reload leaves the grid with no columns once its DataSource is gone, so the
+            // designer's columns are put back before rows are added.
+            if (dgvContentItems.Columns.Count == 0)
+            {
+                dgvContentItems.Columns.AddRange(new DataGridViewColumn[] {
+                    Id, Type, Title, PublishedOn, CalculatedToneId, ToneReliability, Summary, HtmlUrl });
+            }
             // Lets the cleared grid and chart repaint before the service calls block the UI
             // thread.
             Application.DoEvents();
@@ -204,9 +211,7 @@ namespace SocialAnalyticsWinFormsSample
                 //This part obtains the number of ContextItems in the requested dataset
                 //This will allow calculation of the number of gets required to obtain the request data
                 btnGetOData.Enabled = false;
-                // Form.ActiveForm is null when this window is not in the foreground, and this line
-                // then throws.
-                Form.ActiveForm.Cursor = Cursors.WaitCursor;
+                this.Cursor = Cursors.WaitCursor;
                 // The count uses the same 91-to-1 days-ago window as the page query but does not
                 // filter on CalculatedToneId.
                 count = (from c in query
@@ -217,8 +222,7 @@ namespace SocialAnalyticsWinFormsSample
 
                 txtRowsActual.Text = "0";
                 TimeSpan execTime = timer.Elapsed;
-                // Seconds is only the seconds part of the time (0 to 59), not the total.
-                txtTimer.Text = String.Format("{0:0}", execTime.Seconds);
+                txtTimer.Text = String.Format("{0:0}", execTime.TotalSeconds);
                 Application.DoEvents();
             }
             catch (Exception exc)
@@ -283,7 +287,7 @@ namespace SocialAnalyticsWinFormsSample
             // the service, and Cancel stops.
             if (File.Exists(csvFilePath))
             {
-                Form.ActiveForm.Cursor = Cursors.Default;
+                this.Cursor = Cursors.Default;
                 DialogResult dlgRes = System.Windows.Forms.MessageBox.Show
                     ("File " + csvFilePath + " exists. Do you want to overwrite it?"
                     , "Create New Social Analytics Sample Data File"
@@ -301,7 +305,7 @@ namespace SocialAnalyticsWinFormsSample
                     File.Delete(csvFilePath);
                     writeLine = true;
                     btnCancel.Enabled = true;
-                    Form.ActiveForm.Cursor = Cursors.WaitCursor;
+                    this.Cursor = Cursors.WaitCursor;
                 }
 
                 if (dlgRes == System.Windows.Forms.DialogResult.No)
@@ -314,7 +318,7 @@ namespace SocialAnalyticsWinFormsSample
                                 new StringReader(fileAllText), true ))
                     {
                         // The designer columns are removed so the grid takes its columns from the
-                        // CSV. The grid then stays in this layout for later runs in the session.
+                        // CSV. The next Get OData puts them back.
                         dgvContentItems.Columns.Clear();
                         dgvContentItems.Rows.Clear();
                         dgvContentItems.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
@@ -367,6 +371,7 @@ namespace SocialAnalyticsWinFormsSample
             // after Yes.
             if (!File.Exists(csvFilePath) || writeLine )
             {
+                writeLine = true;
                 using (StreamWriter sw = File.CreateText(csvFilePath))
                 {
                     sw.WriteLine(headerString);
@@ -427,10 +432,10 @@ namespace SocialAnalyticsWinFormsSample
                                 dgvContentItems.Rows[rowIdx].Cells[5].Value = row.ToneReliability;
                                 dgvContentItems.Rows[rowIdx].Cells[6].Value = row.Summary;
                                 dgvContentItems.Rows[rowIdx].Cells[7].Value = row.HtmlUrl;
-                                // Add returns the new row's index, so 1 is the second grid row.
+                                // Add returns the new row's index, so 0 is the first grid row.
                                 // Until this runs firstPublishedDayOfYear is 0, so no day can
                                 // close before it.
-                                if (rowIdx == 1)    //first row
+                                if (rowIdx == 0)    //first row
                                 {
                                     firstPublishedDayOfYear = row.PublishedOn.DayOfYear;
                                     firstPublishedOn = row.PublishedOn;
@@ -444,7 +449,7 @@ namespace SocialAnalyticsWinFormsSample
                                     cancelDownload = false;
                                     btnCancel.Enabled = false;
                                     btnGetOData.Enabled = true;
-                                    Form.ActiveForm.Cursor = Cursors.Default;
+                                    this.Cursor = Cursors.Default;
                                     // This return skips the finally below, so the timer is not
                                     // stopped and the cursor is reset here instead.
                                     return;
@@ -497,8 +502,8 @@ namespace SocialAnalyticsWinFormsSample
                                  PosTones = PosTones + counterTweetsTonesPositiveForDay;
                                  NegTones = NegTones + counterTweetsTonesNegativeForDay;
                                  
-                                 // Only set when an existing file was overwritten. On a fresh run
-                                 // the file gets just the header, because writeLine stays false.
+                                 // Set when the file's header is written, for a new file or one
+                                 // that was overwritten.
                                  if (writeLine)  //writing chart data to the .csv file
                                  {
                                      // Columns here follow headerString. The reload path reads
