@@ -190,9 +190,9 @@ namespace VancouverODataService
 
         string Answer(HttpListenerRequest request, HttpListenerResponse response, ref int status, ref string contentType)
         {
-            var rawUrl = request.Url.AbsoluteUri;
+            var rawUrl = request.RawUrl;
             var queryStart = rawUrl.IndexOf('?');
-            var path = Uri.UnescapeDataString((queryStart < 0 ? rawUrl : rawUrl.Substring(0, queryStart)).Substring(root.Length));
+            var path = Uri.UnescapeDataString((queryStart < 0 ? rawUrl : rawUrl.Substring(0, queryStart)).Substring(new Uri(root).AbsolutePath.Length));
             var options = (queryStart < 0 ? "" : rawUrl.Substring(queryStart + 1)).Split('&').Where(o => o.Length > 0)
                 .Select(o => o.Split(new[] { '=' }, 2))
                 .ToDictionary(o => Uri.UnescapeDataString(o[0]), o => o.Length > 1 ? Uri.UnescapeDataString(o[1].Replace('+', ' ')) : "");
