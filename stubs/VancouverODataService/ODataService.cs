@@ -237,11 +237,11 @@ namespace VancouverODataService
             if (options.TryGetValue("$orderby", out text))
             {
                 IOrderedEnumerable<Dictionary<string, object>> ordered = null;
+                var comparer = Comparer<object>.Create((a, b) => FilterParser.Compare(a, b) ?? (a == null ? (b == null ? 0 : -1) : 1));
                 foreach (var clause in text.Split(',').Select(c => c.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)))
                 {
                     Func<Dictionary<string, object>, object> key = e => Value(type, e, clause[0]);
                     bool descending = clause.Length > 1 && clause[1] == "desc";
-                    var comparer = Comparer<object>.Create((a, b) => FilterParser.Compare(a, b) ?? (a == null ? (b == null ? 0 : -1) : 1));
                     ordered = ordered == null
                         ? (descending ? result.OrderByDescending(key, comparer) : result.OrderBy(key, comparer))
                         : (descending ? ordered.ThenByDescending(key, comparer) : ordered.ThenBy(key, comparer));
@@ -304,7 +304,7 @@ namespace VancouverODataService
 
         // An entry with the properties that $select names (all without it) and the navigation
         // properties that $expand names written inline.
-        XElement Entry(string set, Dictionary<string, object> entity, string[] expand, string[] select, string prefix = "")
+        XElement Entry(string set, Dictionary<string, object> entity, string[] expand, string[] select)
         {
             var type = typeOfSet[set];
             var path = EntityPath(set, entity);
