@@ -372,6 +372,7 @@ namespace SocialAnalyticsWinFormsSample
             if (!File.Exists(csvFilePath) || writeLine )
             {
                 writeLine = true;
+                btnCancel.Enabled = true;
                 using (StreamWriter sw = File.CreateText(csvFilePath))
                 {
                     sw.WriteLine(headerString);
@@ -595,7 +596,7 @@ namespace SocialAnalyticsWinFormsSample
                     }
 
                     // Update progress counters
-                    txtRowsActual.Text = (rowIdx + 1).ToString();
+                    txtRowsActual.Text = dgvContentItems.Rows.Count.ToString();
                     if (publishedDaysCount > 0)
                     {
                         txtDays.Text = publishedDaysCount.ToString();

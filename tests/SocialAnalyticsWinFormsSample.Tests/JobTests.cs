@@ -134,6 +134,7 @@ namespace SocialAnalyticsWinFormsSample.Tests
                 run.GetOData();
                 Assert.Empty(run.Messages);
                 Assert.Equal(125, run.Grid.Rows.Count);
+                Assert.Equal("125", run["txtRowsActual"]);
                 Assert.Equal(8, run.Grid.Columns.Count);
                 var first = run.Grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
                 Assert.Equal("Tweet", first[1]);
@@ -200,16 +201,17 @@ namespace SocialAnalyticsWinFormsSample.Tests
         {
             using (var run = new Run(Run.Day(3, 200)))
             {
-                File.WriteAllText(run.File("ContentItems.csv"), "old");
-                run.Answers.Enqueue(DialogResult.Yes);
                 int rowsAtCancel = 0;
+                bool enabledAtCancel = false;
                 run.OnTick = () =>
                 {
                     if (rowsAtCancel > 0 || run.Grid.Rows.Count < 20) return;
                     rowsAtCancel = run.Grid.Rows.Count;
+                    enabledAtCancel = run.Get<Button>("btnCancel").Enabled;
                     run.Get<Button>("btnCancel").PerformClick();
                 };
                 run.GetOData();
+                Assert.True(enabledAtCancel);
                 Assert.InRange(rowsAtCancel, 20, 199);
                 Assert.Equal(rowsAtCancel, run.Grid.Rows.Count);
                 Assert.True(run.Get<Button>("btnGetOData").Enabled);
