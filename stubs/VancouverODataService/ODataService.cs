@@ -104,10 +104,10 @@ namespace VancouverODataService
             {
                 var set = setElement.Name.LocalName;
                 var type = typeOfSet[set];
+                IEnumerable<string> names = Declared.ContainsKey(type) ? Declared[type].Keys.ToArray() : new[] { "Id" };
                 foreach (var element in setElement.Elements())
                 {
                     var entity = new Dictionary<string, object>();
-                    IEnumerable<string> names = Declared.ContainsKey(type) ? Declared[type].Keys.ToArray() : new[] { "Id" };
                     foreach (var name in names.Union(element.Attributes().Select(a => a.Name.LocalName)))
                     {
                         var text = (string)element.Attribute(name);
