@@ -253,7 +253,14 @@ namespace SocialAnalyticsWinFormsSample
 
 
             //Convert the requested record count to the 500 record size used by some OData sources
-            int rows = Convert.ToInt32(txtRowsRequested.Text);
+            int rows;
+            if (!int.TryParse(txtRowsRequested.Text, out rows))
+            {
+                this.Cursor = Cursors.Default;
+                btnGetOData.Enabled = true;
+                MessageBox.Show("Requested items must be a whole number.", "Social Analytics Sample Error");
+                return;
+            }
 
             //Determine loops required to process all results.
             int maxLoop = 0;
@@ -327,8 +334,8 @@ namespace SocialAnalyticsWinFormsSample
                         dgvContentItems.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
                         int seriesIndex = 0;
                         // Only rows with more than 50 items and at least one positive and one
-                        // negative go into the chart and totals. The day averages below still
-                        // divide by every row.
+                        // negative go into the chart and totals, and the days and day averages
+                        // below count those rows only.
                         for (int i = 0; i <= dgvContentItems.Rows.Count-1; i++)
                         { 
                             // & is used, so all three conversions run for every row. A blank or
@@ -352,13 +359,13 @@ namespace SocialAnalyticsWinFormsSample
                         }
                         txtRowsRequested.Text = "0";
                         txtRowsActual.Text = Tweets.ToString();
-                        if (dgvContentItems.RowCount > 0)
+                        if (seriesIndex > 0)
                         {
-                            txtDays.Text = dgvContentItems.Rows.Count.ToString();
+                            txtDays.Text = seriesIndex.ToString();
                             // Integer division truncates, e.g. 1234 tweets over 10 days shows 123.
-                            txtTweetsPerDay.Text = (Tweets / dgvContentItems.Rows.Count).ToString();
-                            txtPosTonesPerDay.Text = (PosTones / dgvContentItems.Rows.Count).ToString();
-                            txtNegTonesPerDay.Text = (NegTones / dgvContentItems.Rows.Count).ToString();
+                            txtTweetsPerDay.Text = (Tweets / seriesIndex).ToString();
+                            txtPosTonesPerDay.Text = (PosTones / seriesIndex).ToString();
+                            txtNegTonesPerDay.Text = (NegTones / seriesIndex).ToString();
                         }
                         btnGetOData.Enabled = true;
                         btnCancel.Enabled = false;
@@ -417,9 +424,8 @@ namespace SocialAnalyticsWinFormsSample
                         foreach (var row in results)
                         {
                             // && binds tighter than ||, so this reads as (type 4 to 6 and box
-                            // checked) or box unchecked. Rows that fail still fall through to the
-                            // daily counters below; only the grid and the cancel check are
-                            // skipped.
+                            // checked) or box unchecked. Rows that fail are skipped, so they stay
+                            // out of the grid and the daily counters.
                             if (row.ContentItemTypeId > 3 && row.ContentItemTypeId < 7 && 
                                 chkTweetsOnly.Checked || !chkTweetsOnly.Checked)
                             {
@@ -438,7 +444,7 @@ namespace SocialAnalyticsWinFormsSample
                                 // close before it.
                                 if (rowIdx == 0)    //first row
                                 {
-                                    firstPublishedDayOfYear = row.PublishedOn.DayOfYear;
+                                    firstPublishedDayOfYear = (row.PublishedOn.Date - DateTime.MinValue).Days;
                                     firstPublishedOn = row.PublishedOn;
                                 }
 
@@ -456,16 +462,17 @@ namespace SocialAnalyticsWinFormsSample
                                     return;
                                 }
                             }
-                            publishedDayOfYear = row.PublishedOn.DayOfYear;
+                            else { continue; }
+                            publishedDayOfYear = (row.PublishedOn.Date - DateTime.MinValue).Days;
                             lastPublishedOn = row.PublishedOn;
 
                            
                             double posItemsPerDay=0;
                             double negItemsPerDay=0;
-                            // Rows arrive newest first, so a smaller day-of-year marks the start
-                            // of an earlier day and closes the running day's totals. Across a year
-                            // boundary the day-of-year jumps up (Jan 1 = 1 to Dec 31 = 365), so
-                            // that change does not close a day and the two days merge.
+                            // Rows arrive newest first, so a smaller day number marks the start
+                            // of an earlier day and closes the running day's totals. Days are
+                            // counted from DateTime.MinValue rather than by day of year, so the
+                            // number also falls across New Year.
                             if (publishedDayOfYear < firstPublishedDayOfYear)
                             {
                                 // Days with fewer than 50 items are left off the chart but still
@@ -477,27 +484,26 @@ namespace SocialAnalyticsWinFormsSample
                                 int seriesIndex = chtTones.Series["Tweets"].Points.AddY(counterTweetsContentItemTypesForDay);
                                 chtTones.Series["Positives"].Points.AddY(counterTweetsTonesPositiveForDay);
                                 chtTones.Series["Negatives"].Points.AddY(counterTweetsTonesNegativeForDay);
-                                // The reliability series only get a point when the day had that
-                                // tone, so they can have fewer points than the count series and
-                                // drift off their dates.
+                                // The reliability series get a point for every charted day, 0 when
+                                // the day had no item of that tone, so they stay on their dates.
                                 if (counterTweetsTonesPositiveForDay > 0)
                                 {
                                     // Average reliability of the day's positive items, e.g. sum
                                     // 4.2 over 6 items gives 0.7.
                                     posItemsPerDay = counterReliabilityPos / counterTweetsTonesPositiveForDay;
-                                    chtTones.Series["Positive"].Points.AddY(posItemsPerDay);
                                     
                                 }
+                                chtTones.Series["Positive"].Points.AddY(posItemsPerDay);
                                 if (counterTweetsTonesNegativeForDay > 0)
                                 {
                                     negItemsPerDay = counterReliabilityNeg / counterTweetsTonesNegativeForDay;
-                                    chtTones.Series["Negative"].Points.AddY(negItemsPerDay);
                                 }
+                                chtTones.Series["Negative"].Points.AddY(negItemsPerDay);
                                 chtTones.Series["Tweets"].Points[seriesIndex].AxisLabel = firstPublishedOn.ToShortDateString();
                              }
                                  
-                                 // Rows from the last day in the result never reach this block, so
-                                 // they are not added to the totals or written to the file.
+                                 // The last day in the results never reaches this block; it is
+                                 // closed after the last page instead.
                                  publishedDaysCount++;
                                  Tweets = Tweets + counterTweetsContentItemTypesForDay;
                                  PosTones = PosTones + counterTweetsTonesPositiveForDay;
@@ -573,24 +579,62 @@ namespace SocialAnalyticsWinFormsSample
                             {
                                 rowCIT = rowCIT + dgvContentItems.Rows[rowCount].Cells[0].Value.ToString() +
                                         ", Grid Row = " + rowCount.ToString();
-                                // InnerException can be null, which throws into the catch below,
-                                // where the shorter message is shown.
+                                // InnerException can be null, and no grid row may exist yet; either
+                                // throws into the catch below, which shows the page's own error.
                                 MessageBox.Show(exc.Message + "\n\r" + exc.InnerException.Message +
                                         "\n\rfor ContentItem near " + lastPublishedOn.ToString() + ".\n\r " + rowCIT
                                         , "Social Analytics Client Exception Processing ContentItemTypes List");
                             }
-                            catch (Exception ee)
+                            catch (Exception)
                             {
-                                if (ee.InnerException != null)
+                                if (exc.InnerException != null)
                                 {
-                                    MessageBox.Show(ee.Message + "\n\r" + ee.InnerException.Message
+                                    MessageBox.Show(exc.Message + "\n\r" + exc.InnerException.Message
                                             , "Social Analytics Client Exception Processing");    
                                 }
                                 else
                                 {
-                                    MessageBox.Show(ee.Message + "\n\r"
+                                    MessageBox.Show(exc.Message + "\n\r"
                                             , "Social Analytics Client Exception Processing");    
                                 }
+                            }
+                        }
+                    }
+
+                    // No earlier row closes the last day in the results, so after the last page
+                    // it is closed here as above.
+                    if (loop == maxLoop && counterTweetsContentItemTypesForDay > 0)
+                    {
+                        double posItemsPerDay = 0;
+                        double negItemsPerDay = 0;
+                        if (counterTweetsContentItemTypesForDay >= 50)
+                        {
+                            int seriesIndex = chtTones.Series["Tweets"].Points.AddY(counterTweetsContentItemTypesForDay);
+                            chtTones.Series["Positives"].Points.AddY(counterTweetsTonesPositiveForDay);
+                            chtTones.Series["Negatives"].Points.AddY(counterTweetsTonesNegativeForDay);
+                            if (counterTweetsTonesPositiveForDay > 0)
+                            {
+                                posItemsPerDay = counterReliabilityPos / counterTweetsTonesPositiveForDay;
+                            }
+                            chtTones.Series["Positive"].Points.AddY(posItemsPerDay);
+                            if (counterTweetsTonesNegativeForDay > 0)
+                            {
+                                negItemsPerDay = counterReliabilityNeg / counterTweetsTonesNegativeForDay;
+                            }
+                            chtTones.Series["Negative"].Points.AddY(negItemsPerDay);
+                            chtTones.Series["Tweets"].Points[seriesIndex].AxisLabel = firstPublishedOn.ToShortDateString();
+                        }
+                        publishedDaysCount++;
+                        Tweets = Tweets + counterTweetsContentItemTypesForDay;
+                        PosTones = PosTones + counterTweetsTonesPositiveForDay;
+                        NegTones = NegTones + counterTweetsTonesNegativeForDay;
+                        if (writeLine)
+                        {
+                            using (StreamWriter sw = File.AppendText(csvFilePath))
+                            {
+                                sw.WriteLine(firstPublishedOn.ToShortDateString() + "," +
+                                    counterTweetsContentItemTypesForDay + "," + counterTweetsTonesPositiveForDay + "," +
+                                    counterTweetsTonesNegativeForDay + "," + posItemsPerDay + "," + negItemsPerDay);
                             }
                         }
                     }

@@ -149,12 +149,12 @@ namespace SocialAnalyticsWinFormsSample.Tests
                 Assert.Equal(new[] { 30.0, 60.0 }, run.Series("Positives").Points.Select(p => p.YValues[0]));
                 Assert.Equal(new[] { 20.0, 0.0 }, run.Series("Negatives").Points.Select(p => p.YValues[0]));
                 Assert.Equal(new[] { 0.5, 0.5 }, run.Series("Positive").Points.Select(p => p.YValues[0]));
-                Assert.Equal(new[] { 0.75 }, run.Series("Negative").Points.Select(p => p.YValues[0]));
-                Assert.Equal(new[] { "2", "60", "45", "10" },
+                Assert.Equal(new[] { 0.75, 0.0 }, run.Series("Negative").Points.Select(p => p.YValues[0]));
+                Assert.Equal(new[] { "3", "41", "31", "6" },
                     new[] { run["txtDays"], run["txtTweetsPerDay"], run["txtPosTonesPerDay"], run["txtNegTonesPerDay"] });
                 Assert.Equal(new[] {
                     "Published On,Tweet Count,Tones Positive,Tones Negative,Reliability Pos,Reliability Neg",
-                    Run.Date(3) + ",60,30,20,0.5,0.75", Run.Date(4) + ",60,60,0,0.5,0" },
+                    Run.Date(3) + ",60,30,20,0.5,0.75", Run.Date(4) + ",60,60,0,0.5,0", Run.Date(5) + ",5,5,0,0,0" },
                     File.ReadAllLines(run.File("ContentItems.csv")));
                 Assert.True(run.Get<Button>("btnGetOData").Enabled);
             }

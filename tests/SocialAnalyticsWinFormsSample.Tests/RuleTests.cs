@@ -18,8 +18,8 @@ namespace SocialAnalyticsWinFormsSample.Tests
             using (var run = new Run(items))
             {
                 run.GetOData();
-                Assert.Equal(new[] { "3", "33" }, new[] { run["txtDays"], run["txtTweetsPerDay"] });
-                Assert.Equal(new[] { Run.Date(3) + ",1,1,0,0,0", Run.Date(4) + ",50,50,0,0.5,0", Run.Date(5) + ",49,49,0,0,0" },
+                Assert.Equal(new[] { "4", "25" }, new[] { run["txtDays"], run["txtTweetsPerDay"] });
+                Assert.Equal(new[] { Run.Date(3) + ",1,1,0,0,0", Run.Date(4) + ",50,50,0,0.5,0", Run.Date(5) + ",49,49,0,0,0", Run.Date(6) + ",1,1,0,0,0" },
                     File.ReadAllLines(run.File("ContentItems.csv")).Skip(1));
                 Assert.Equal(new[] { 50.0 }, run.Series("Tweets").Points.Select(p => p.YValues[0]));
                 Assert.Equal(Run.Date(4), run.Series("Tweets").Points[0].AxisLabel);
@@ -27,7 +27,7 @@ namespace SocialAnalyticsWinFormsSample.Tests
         }
 
         [Fact]
-        public void TweetsOnly_KeepsOtherTypesOutOfTheGridButNotOutOfTheDailyCounts()
+        public void TweetsOnly_KeepsOtherTypesOutOfTheGridAndTheDailyCounts()
         {
             var items = Run.Day(3, 3).Concat(Run.Day(3, 2, type: 5)).Concat(Run.Day(3, 1, type: 6)).Concat(Run.Day(3, 4, type: 1))
                 .Concat(Run.Day(4, 1));
@@ -38,7 +38,7 @@ namespace SocialAnalyticsWinFormsSample.Tests
                 Assert.Equal(new[] { "Reply", "Retweet", "Tweet" },
                     run.Grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value).Distinct().OrderBy(n => n));
                 Assert.Equal(7, run.Grid.Rows.Count);
-                Assert.Equal(Run.Date(3) + ",10,10,0,0,0", File.ReadAllLines(run.File("ContentItems.csv"))[1]);
+                Assert.Equal(Run.Date(3) + ",6,6,0,0,0", File.ReadAllLines(run.File("ContentItems.csv"))[1]);
                 Assert.Equal("Daily Tweets and Tones", run["lblChartTitle"]);
             }
         }
@@ -57,6 +57,11 @@ namespace SocialAnalyticsWinFormsSample.Tests
                 run.Answers.Enqueue(DialogResult.Yes);
                 run.GetOData();
                 Assert.Equal(300, run.Grid.Rows.Count);
+
+                run["txtRowsRequested"] = "";
+                run.GetOData();
+                Assert.Equal("Social Analytics Sample Error: Requested items must be a whole number.", run.Messages.Last());
+                Assert.True(run.Get<Button>("btnGetOData").Enabled);
             }
         }
 
