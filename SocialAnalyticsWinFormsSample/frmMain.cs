@@ -78,7 +78,6 @@ namespace SocialAnalyticsWinFormsSample
             int Tweets = 0;
             int PosTones = 0;
             int NegTones = 0;
-            int requestedRowCount=0;
             txtDays.Text = "0";
             txtTweetsPerDay.Text = "0";
             txtPosTonesPerDay.Text = "0";
@@ -106,20 +105,16 @@ namespace SocialAnalyticsWinFormsSample
             Uri uri = new Uri(txtServiceUri.Text);
             VancouverSliceContext ctx = new VancouverSliceContext(uri);
             // The account key is sent as the password of a basic network credential.
-            var credentials = new System.Net.NetworkCredential(txtUserId.Text, txtSecureAccountKey.Text); 
-            ctx.Credentials = credentials;
-            int defaultTimeout = ctx.Timeout; //milliseconds
+            ctx.Credentials = new System.Net.NetworkCredential(txtUserId.Text, txtSecureAccountKey.Text);
 
             // A simple LINQ OData query to return all ContentItem objects
             IQueryable<ContentItem> query = ctx.ContentItems;
-            IQueryable<ContentItemType> queryITypes = ctx.ContentItemTypes;
             int count;
             try
             {
                 if (rbTones.Checked)
                 {
-                    var queryTone = ctx.Tones;
-                    IList<Tone> Tones = queryTone.ToList();
+                    IList<Tone> Tones = ctx.Tones.ToList();
                     if (Tones != null)
                     {
                         lstToneDescriptors.Width = 90;
@@ -137,12 +132,9 @@ namespace SocialAnalyticsWinFormsSample
                 {
                     this.Cursor = Cursors.WaitCursor;
                     Application.DoEvents();
-                    var Types = ctx.ContentItemTypes;
-                    var Sites = ctx.Sites;
-                    var FeedFormatTypes = ctx.FeedFormatTypes;
-                    IList<ContentItemType> ITypes = Types.ToList();
-                    IList<Site> ISites = Sites.ToList();
-                    IList<FeedFormatType> TFeedFormatsET = FeedFormatTypes.ToList();
+                    IList<ContentItemType> ITypes = ctx.ContentItemTypes.ToList();
+                    IList<Site> ISites = ctx.Sites.ToList();
+                    IList<FeedFormatType> TFeedFormatsET = ctx.FeedFormatTypes.ToList();
 
                     var sitesFilePath = filePath + "\\SiteList.csv";
                     var sitesHeaderStr = "Id, Name, Host, SiteURL";
@@ -286,7 +278,7 @@ namespace SocialAnalyticsWinFormsSample
             const Int32 toneIdPositive = 5;
             const Int32 toneIdNegative = 6;
             bool writeLine = false;
-            string csvFileName = "ContentItems" + ".csv";
+            string csvFileName = "ContentItems.csv";
             string csvFilePath = filePath + "\\" + csvFileName;
             string headerString = "Published On,Tweet Count,Tones Positive,Tones Negative,Reliability Pos,Reliability Neg";
             string rowDataString="";
@@ -411,7 +403,6 @@ namespace SocialAnalyticsWinFormsSample
                 
                 //do all the 500 context items following the skip
                 results = results.Skip(loop * 500).Take(rows);
-                IQueryable<ContentItemType> Types = ctx.ContentItemTypes;
                 if (results != null)  //*Obtain rows of data from OData source
                 {
                     int rowIdx = 0;
