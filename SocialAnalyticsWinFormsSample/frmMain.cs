@@ -134,7 +134,7 @@ namespace SocialAnalyticsWinFormsSample
                     Application.DoEvents();
                     IList<ContentItemType> ITypes = ctx.ContentItemTypes.ToList();
                     IList<Site> ISites = ctx.Sites.ToList();
-                    IList<FeedFormatType> TFeedFormatsET = ctx.FeedFormatTypes.ToList();
+                    IList<FeedFormatType> IFeedFormatTypes = ctx.FeedFormatTypes.ToList();
 
                     var sitesFilePath = filePath + "\\SiteList.csv";
                     var sitesHeaderStr = "Id, Name, Host, SiteURL";
@@ -166,7 +166,7 @@ namespace SocialAnalyticsWinFormsSample
                         using (StreamWriter ssw = File.CreateText(feedFmtFilePath))
                         {
                             ssw.WriteLine(feedFmtHeaderStr);
-                            foreach (FeedFormatType ff in TFeedFormatsET)
+                            foreach (FeedFormatType ff in IFeedFormatTypes)
                             {
                                 feedFmtRowStr = ff.Id + ", " +
                                 ff.Name + ", " +
@@ -268,8 +268,8 @@ namespace SocialAnalyticsWinFormsSample
 
             DateTime firstPublishedOn = System.DateTime.Today;
             DateTime lastPublishedOn = System.DateTime.Today;
-            int firstPublishedDayOfYear = 0;
-            int publishedDayOfYear;
+            int firstPublishedDay = 0;
+            int publishedDay;
             int counterTweetsContentItemTypesForDay = 0;
             int counterTweetsTonesPositiveForDay = 0;
             int counterTweetsTonesNegativeForDay = 0;
@@ -431,11 +431,11 @@ namespace SocialAnalyticsWinFormsSample
                                 dgvContentItems.Rows[rowIdx].Cells[6].Value = row.Summary;
                                 dgvContentItems.Rows[rowIdx].Cells[7].Value = row.HtmlUrl;
                                 // Add returns the new row's index, so 0 is the first grid row.
-                                // Until this runs firstPublishedDayOfYear is 0, so no day can
+                                // Until this runs firstPublishedDay is 0, so no day can
                                 // close before it.
                                 if (rowIdx == 0)    //first row
                                 {
-                                    firstPublishedDayOfYear = (row.PublishedOn.Date - DateTime.MinValue).Days;
+                                    firstPublishedDay = (row.PublishedOn.Date - DateTime.MinValue).Days;
                                     firstPublishedOn = row.PublishedOn;
                                 }
 
@@ -454,17 +454,17 @@ namespace SocialAnalyticsWinFormsSample
                                 }
                             }
                             else { continue; }
-                            publishedDayOfYear = (row.PublishedOn.Date - DateTime.MinValue).Days;
+                            publishedDay = (row.PublishedOn.Date - DateTime.MinValue).Days;
                             lastPublishedOn = row.PublishedOn;
 
                            
-                            double posItemsPerDay=0;
-                            double negItemsPerDay=0;
+                            double posReliabilityForDay=0;
+                            double negReliabilityForDay=0;
                             // Rows arrive newest first, so a smaller day number marks the start
                             // of an earlier day and closes the running day's totals. Days are
                             // counted from DateTime.MinValue rather than by day of year, so the
                             // number also falls across New Year.
-                            if (publishedDayOfYear < firstPublishedDayOfYear)
+                            if (publishedDay < firstPublishedDay)
                             {
                                 // Days with fewer than 50 items are left off the chart but still
                                 // go into the averages and the CSV line.
@@ -481,15 +481,15 @@ namespace SocialAnalyticsWinFormsSample
                                 {
                                     // Average reliability of the day's positive items, e.g. sum
                                     // 4.2 over 6 items gives 0.7.
-                                    posItemsPerDay = counterReliabilityPos / counterTweetsTonesPositiveForDay;
+                                    posReliabilityForDay = counterReliabilityPos / counterTweetsTonesPositiveForDay;
                                     
                                 }
-                                chtTones.Series["Positive"].Points.AddY(posItemsPerDay);
+                                chtTones.Series["Positive"].Points.AddY(posReliabilityForDay);
                                 if (counterTweetsTonesNegativeForDay > 0)
                                 {
-                                    negItemsPerDay = counterReliabilityNeg / counterTweetsTonesNegativeForDay;
+                                    negReliabilityForDay = counterReliabilityNeg / counterTweetsTonesNegativeForDay;
                                 }
-                                chtTones.Series["Negative"].Points.AddY(negItemsPerDay);
+                                chtTones.Series["Negative"].Points.AddY(negReliabilityForDay);
                                 chtTones.Series["Tweets"].Points[seriesIndex].AxisLabel = firstPublishedOn.ToShortDateString();
                              }
                                  
@@ -510,8 +510,8 @@ namespace SocialAnalyticsWinFormsSample
                                      counterTweetsContentItemTypesForDay.ToString() + "," +
                                      counterTweetsTonesPositiveForDay + "," +
                                      counterTweetsTonesNegativeForDay + "," +
-                                     posItemsPerDay.ToString() + "," + 
-                                     negItemsPerDay.ToString();
+                                     posReliabilityForDay.ToString() + "," + 
+                                     negReliabilityForDay.ToString();
                                      // The file is reopened and closed for each day, so lines
                                      // already written are kept if the run stops partway.
                                      using (StreamWriter sw = File.AppendText(csvFilePath))
@@ -534,7 +534,7 @@ namespace SocialAnalyticsWinFormsSample
                                  // The new day's date comes from the row that closed the previous
                                  // one.
                                  firstPublishedOn = lastPublishedOn;
-                                 firstPublishedDayOfYear = publishedDayOfYear;
+                                 firstPublishedDay = publishedDay;
                              }
                             counterTweetsContentItemTypesForDay++;
                             // 5 and 6 are compared against CalculatedToneId. Other ids are counted
@@ -596,8 +596,8 @@ namespace SocialAnalyticsWinFormsSample
                     // it is closed here as above.
                     if (loop == maxLoop && counterTweetsContentItemTypesForDay > 0)
                     {
-                        double posItemsPerDay = 0;
-                        double negItemsPerDay = 0;
+                        double posReliabilityForDay = 0;
+                        double negReliabilityForDay = 0;
                         if (counterTweetsContentItemTypesForDay >= 50)
                         {
                             int seriesIndex = chtTones.Series["Tweets"].Points.AddY(counterTweetsContentItemTypesForDay);
@@ -605,14 +605,14 @@ namespace SocialAnalyticsWinFormsSample
                             chtTones.Series["Negatives"].Points.AddY(counterTweetsTonesNegativeForDay);
                             if (counterTweetsTonesPositiveForDay > 0)
                             {
-                                posItemsPerDay = counterReliabilityPos / counterTweetsTonesPositiveForDay;
+                                posReliabilityForDay = counterReliabilityPos / counterTweetsTonesPositiveForDay;
                             }
-                            chtTones.Series["Positive"].Points.AddY(posItemsPerDay);
+                            chtTones.Series["Positive"].Points.AddY(posReliabilityForDay);
                             if (counterTweetsTonesNegativeForDay > 0)
                             {
-                                negItemsPerDay = counterReliabilityNeg / counterTweetsTonesNegativeForDay;
+                                negReliabilityForDay = counterReliabilityNeg / counterTweetsTonesNegativeForDay;
                             }
-                            chtTones.Series["Negative"].Points.AddY(negItemsPerDay);
+                            chtTones.Series["Negative"].Points.AddY(negReliabilityForDay);
                             chtTones.Series["Tweets"].Points[seriesIndex].AxisLabel = firstPublishedOn.ToShortDateString();
                         }
                         publishedDaysCount++;
@@ -625,7 +625,7 @@ namespace SocialAnalyticsWinFormsSample
                             {
                                 sw.WriteLine(firstPublishedOn.ToShortDateString() + "," +
                                     counterTweetsContentItemTypesForDay + "," + counterTweetsTonesPositiveForDay + "," +
-                                    counterTweetsTonesNegativeForDay + "," + posItemsPerDay + "," + negItemsPerDay);
+                                    counterTweetsTonesNegativeForDay + "," + posReliabilityForDay + "," + negReliabilityForDay);
                             }
                         }
                     }
